@@ -1,0 +1,17 @@
+using ModelReplacement;
+using UnityEngine;
+
+namespace re.source
+{
+    /// <summary>
+    /// Body model for the "AvatarG" suit, loaded from the shared bundle by asset name.
+    /// </summary>
+    public class MRJULIAN_ROBLOX : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str = "avatarg_roblox";
+            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+    }
+}

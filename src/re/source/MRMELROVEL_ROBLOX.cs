@@ -1,0 +1,18 @@
+using ModelReplacement;
+using UnityEngine;
+
+namespace re.source
+{
+    /// <summary>
+    /// Body model for the "Melrovel" suit; the asset name must match an object in the bundle or
+    /// LoadAsset returns null.
+    /// </summary>
+    public class MRMELROVEL_ROBLOX : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str = "melrovel_roblox";
+            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using ModelReplacement;
+using UnityEngine;
+
+namespace re.source
+{
+    /// <summary>
+    /// Body model for the "AvatarF" suit, loaded from the shared bundle by asset name.
+    /// </summary>
+    public class MRNANIUK_ROBLOX : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str = "avatarf_roblox";
+            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+    }
+}
