@@ -2,6 +2,7 @@ using ModelReplacement;
 using UnityEngine;
 using BepInEx;
 using BepInEx.Logging;
+using re.source;
 
 namespace LethalRe
 {

@@ -1,6 +1,5 @@
 using ModelReplacement;
 using UnityEngine;
-using UnityEngine.Rendering;
 using LethalLib.Modules;
 
 namespace re.source

@@ -1,6 +1,5 @@
 using ModelReplacement;
 using UnityEngine;
-using UnityEngine.Rendering;
 
 namespace re.source
 {
