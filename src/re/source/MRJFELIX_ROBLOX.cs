@@ -11,8 +11,7 @@ namespace re.source
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
-            string str = "avatare_roblox";
-            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("avatare_roblox");
         }
     }
 }

@@ -11,8 +11,7 @@ namespace re.source
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
-            string str = "melrovel_roblox";
-            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("melrovel_roblox");
         }
     }
 }

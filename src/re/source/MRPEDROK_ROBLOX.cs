@@ -10,8 +10,7 @@ namespace re.source
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
-            string str = "avatarc_roblox";
-            return re.source.Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("avatarc_roblox");
         }
     }
 }
