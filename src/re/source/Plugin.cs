@@ -1,6 +1,5 @@
 using BepInEx;
 using HarmonyLib;
-using System.Runtime.CompilerServices;
 
 namespace re.source
 {
@@ -11,9 +10,9 @@ namespace re.source
         void Awake()
         {
             // The bundle must load first, since suits and scrap both read assets from it.
-            re.source.Assets.PopulateAssets();
-            re.source.Suits.onPopulate();
-            re.source.Scrap.onPopulate();
+            Assets.PopulateAssets();
+            Suits.onPopulate();
+            Scrap.onPopulate();
             // Uses the same id as the plugin GUID.
             var harmony = new Harmony("com.melrovel.re");
             harmony.PatchAll();
